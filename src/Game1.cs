@@ -35,7 +35,7 @@ namespace SYSAZA {
         public static bool SaveTheGame = false;
         public static float MASTER_MusicVolume; // default = 0.66
         public static float MASTER_SFXVolume; //default = 1
-        public static float MASTER_DrawScale = (16.0f/1600.0f); // default in final game 1600x900
+        public static float MASTER_DrawScale = (1600.0f/1280.0f); // default in final game 1600x900
         public static float MusicVolume;
         public static SaveSlotInfo[] SaveSlot;
         public static int SaveSlotSelected;
@@ -47,6 +47,8 @@ namespace SYSAZA {
         public static void playSounds(string[] stringArray, List<int> intervalLength) {
             soundArray = stringArray;
             soundTimer = intervalLength;
+            soundIndex = 0;
+            soundTimerReset = 0;
         }
         public static string[] soundArray;
         public static List<int> soundTimer;
@@ -366,6 +368,7 @@ namespace SYSAZA {
 
 
         protected override void Initialize() {
+            LoadContentOnce();
 
            
             lastGreenTimer = ((120 * 5) * 60);
@@ -389,12 +392,14 @@ namespace SYSAZA {
 
             graphics.PreferredBackBufferWidth = (int)(1280 * MASTER_DrawScale);  // set this value to the desired width of your window
             graphics.PreferredBackBufferHeight = (int)(720 * MASTER_DrawScale);
+            graphics.ApplyChanges();
 
             for(int i = 0; i < GameController.all().Count; i++) {
                 GameController gameController = GameController.all()[i];
                 gameController.playerIndex = (PlayerIndex)i;
             }
             base.Initialize();
+            InitializeResolutionIndependence(GraphicsDevice.PresentationParameters.BackBufferWidth, GraphicsDevice.PresentationParameters.BackBufferHeight);
         }
 
         protected override void LoadContent() {
@@ -423,6 +428,7 @@ namespace SYSAZA {
             font_20 = content.Load<SpriteFont>("Font_20");
 
             // load in wavebank and sound bank
+            engine = new AudioEngine(@"Content\Audio Files\test.xgs");
             waveBank = new WaveBank(engine, @"Content\Audio Files\test.xwb");
             soundBank = new SoundBank(engine, @"Content\Audio Files\test.xsb");
             engine.Update();
@@ -488,6 +494,18 @@ namespace SYSAZA {
             }
             else
                 IS_ACTIVE_WINDOW = true;
+
+            if (soundArray != null) {
+                soundTimerReset += (float)gameTime.ElapsedGameTime.TotalMilliseconds;
+                if (soundTimerReset >= soundTimer[soundIndex]) {
+                    gui.playSound(soundArray[soundIndex]);
+                    soundTimerReset = 0;
+                    if (++soundIndex == soundArray.Length) {
+                        soundArray = null;
+                        soundIndex = 0;
+                    }
+                }
+            }
 
             IsMouseVisible = false;
         }

@@ -49,10 +49,10 @@ namespace SYSAZA {
 
             public DirectionPad(GameController.GCControllerDirectionPad pad)
             {
-                this.Down = (pad.down.value == 1f) ? false : true;
-                this.Left = (pad.left.value == 1f) ? false : true;
-                this.Right = (pad.right.value == 1f) ? false : true;
-                this.Up = (pad.up.value == 1f) ? false : true;
+                this.Down = pad.down.value == 1f;
+                this.Left = pad.left.value == 1f;
+                this.Right = pad.right.value == 1f;
+                this.Up = pad.up.value == 1f;
 
                 XAxis = new Axis(pad.xAxis.value);
                 YAxis = new Axis(pad.yAxis.value);

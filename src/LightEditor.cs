@@ -1,0 +1,5 @@
+namespace SYSAZA {
+    public class LightEditor {
+        public bool Selecting = false;
+    }
+}

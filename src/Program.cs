@@ -1,0 +1,8 @@
+namespace SYSAZA {
+    public static class Program {
+        static void Main() {
+            using (Game1 game = new Game1())
+                game.Run();
+        }
+    }
+}

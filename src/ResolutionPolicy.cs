@@ -1,0 +1,5 @@
+namespace SYSAZA {
+    public enum ResolutionPolicy {
+        ShowAll
+    }
+}

@@ -1,0 +1,4 @@
+namespace SYSAZA {
+    public class TextureManager {
+    }
+}
