@@ -356,7 +356,7 @@ namespace SYSAZA {
 
             // if we're not debugging...
 #if !DEBUG
-            System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(Load));
+            thread = new System.Threading.Thread(new System.Threading.ThreadStart(Load));
             thread.Start();
 #else
                 Load();
@@ -368,6 +368,9 @@ namespace SYSAZA {
 
 
         protected override void Initialize() {
+#if !DEBUG
+            thread.Join();
+#endif
             LoadContentOnce();
 
            
